@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace AxIODACWaveform
+{
+    public partial class Form1 : Form
+    {
+        public struct WaveformConfig
+        {
+            /// <summary> Duty Cycle percentage </summary>
+            public double DutyCycle;
+            public int Offset;
+            public int Amplitude;
+            public int Frequency;
+            public uint PointsPerCycle;
+            public string Type;
+        };
+
+        protected override void Dispose(bool disposing)
+        {
+            device.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
