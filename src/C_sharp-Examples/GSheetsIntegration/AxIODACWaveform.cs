@@ -1,10 +1,13 @@
 using System;
 using System.Windows.Forms;
+using AIOAIONet;
 
 namespace AxIODACWaveform
 {
     public partial class Form1 : Form
     {
+        private readonly AIOAIODevice device = new AIOAIODevice();
+
         public struct WaveformConfig
         {
             /// <summary> Duty Cycle percentage </summary>

@@ -1,0 +1,17 @@
+using AxIODACWaveform;
+using Xunit;
+
+namespace AxIODACWaveform.Tests
+{
+    public class Form1Tests
+    {
+        [Fact]
+        public void ClosingTheWindowDisposesIt()
+        {
+            var form = new Form1();
+            form.Show();
+            form.Close();
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
