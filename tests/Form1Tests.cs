@@ -1,4 +1,3 @@
-using AxIODACWaveform;
 using Xunit;
 
 namespace AxIODACWaveform.Tests
