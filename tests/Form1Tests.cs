@@ -1,3 +1,4 @@
+using AIOAIONet;
 using Xunit;
 
 namespace AxIODACWaveform.Tests
@@ -11,6 +12,12 @@ namespace AxIODACWaveform.Tests
             form.Show();
             form.Close();
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ChunkingBySizeIsNotChunkingByRate()
+        {
+            Assert.Equal("Size", AIOAIO.ChunkingType.Size.ToString());
         }
     }
 }

@@ -35,7 +35,7 @@ namespace AIOAIONet
         {
             Auto = 0x00,  // the library will automatically determine  
             Rate = 0x01,  // the transfer_size from the user's desired transfer rate 
-            Size = 0x01   // this is explicitly set by AIOUSB_InitConfig
+            Size = 0x02   // this is explicitly set by AIOUSB_InitConfig
         };
 
         public enum CallbackType : uint
